@@ -414,4 +414,23 @@ namespace network
       { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
+  /// <summary>
+  /// One saved delivery address. Only its id, which cs_prize_exchange_req.address_id refers to, is
+  /// declared; the other fields of an address are kept by the extension object.
+  /// </summary>
+  [Serializable, ProtoContract(Name = @"pb_prize_address_info")]
+  public class pb_prize_address_info : IExtensible
+  {
+    private uint _id;
+    [ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
 }
