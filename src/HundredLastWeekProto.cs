@@ -58,8 +58,8 @@ namespace network
       set { _reward_gold = value; }
     }
     /// <summary>
-    /// Name bytes are passed through undecoded. All four fields are required, so a row missing any
-    /// of them fails to deserialize.
+    /// Name bytes are passed through undecoded. All four fields are required, yet a row missing one
+    /// still deserializes, with 0 or null in its place.
     /// </summary>
     private byte[] _name1_round_win;
     [ProtoMember(3, IsRequired = true, Name = @"name1_round_win", DataFormat = global::ProtoBuf.DataFormat.Default)]

@@ -253,8 +253,8 @@ namespace network
       set { _result = value; }
     }
     /// <summary>
-    /// Unlike the err fields in other replies, this one is required. A null here fails
-    /// serialization, so the sender must supply at least an empty array.
+    /// Unlike the err fields in other replies, this one is required. A null here is not written,
+    /// and a reply without it reads back null, so send at least an empty array.
     /// </summary>
     private byte[] _err;
     [ProtoMember(2, IsRequired = true, Name = @"err", DataFormat = global::ProtoBuf.DataFormat.Default)]

@@ -33,8 +33,8 @@ namespace network
           set { _vip = value; }
         }
         /// <summary>
-        /// head is a required string. A null value would fail to serialize, since required fields
-        /// must be set.
+        /// head is a required string, yet a null value is not written rather than failing to
+        /// serialize.
         /// </summary>
         private string _head;
         [ProtoMember(4, IsRequired = true, Name=@"head", DataFormat = DataFormat.Default)]

@@ -98,8 +98,8 @@ namespace network
       set { _hundred_win = value; }
     }
     /// <summary>
-    /// Required string. Leaving it null while serializing fails the required-field check instead of
-    /// sending an empty value.
+    /// Required string. Left null while serializing, it is not written rather than sent as an
+    /// empty value; no required-field check fails.
     /// </summary>
     private string _account;
     [ProtoMember(11, IsRequired = true, Name = @"account", DataFormat = global::ProtoBuf.DataFormat.Default)]

@@ -9,8 +9,8 @@ namespace network
     public partial class sc_car_room_info_reply : IExtensible
     {
         /// <summary>
-        /// masterInfo is required, so a null value fails to serialize, and a missing one is an
-        /// error on read.
+        /// masterInfo is required, yet a null value is not written, and a missing one reads back as
+        /// null rather than an error.
         /// </summary>
         private sc_car_master_info_reply _masterInfo;
         [ProtoMember(1, IsRequired = true, Name=@"masterInfo", DataFormat = DataFormat.Default)]
