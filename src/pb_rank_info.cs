@@ -57,7 +57,7 @@ namespace network
     /// Optional fields like this one are left out of the stream when they hold the DefaultValue of
     /// zero. An absent field and an explicit zero therefore read back the same.
     /// </summary>
-    private ulong _gold_num = new ulong();
+    private ulong _gold_num = default(ulong);
     [ProtoMember(6, IsRequired = false, Name = @"gold_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DefaultValue(default(ulong))]
     public ulong gold_num
@@ -65,7 +65,7 @@ namespace network
       get { return _gold_num; }
       set { _gold_num = value; }
     }
-    private ulong _win_gold_num = new ulong();
+    private ulong _win_gold_num = default(ulong);
     [ProtoMember(7, IsRequired = false, Name = @"win_gold_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DefaultValue(default(ulong))]
     public ulong win_gold_num
@@ -73,7 +73,7 @@ namespace network
       get { return _win_gold_num; }
       set { _win_gold_num = value; }
     }
-    private ulong _cash_num = new ulong();
+    private ulong _cash_num = default(ulong);
     [ProtoMember(8, IsRequired = false, Name = @"cash_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DefaultValue(default(ulong))]
     public ulong cash_num
@@ -81,7 +81,7 @@ namespace network
       get { return _cash_num; }
       set { _cash_num = value; }
     }
-    private uint _sex = new uint();
+    private uint _sex = default(uint);
     [ProtoMember(9, IsRequired = false, Name = @"sex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DefaultValue(default(uint))]
     public uint sex
@@ -89,7 +89,7 @@ namespace network
       get { return _sex; }
       set { _sex = value; }
     }
-    private ulong _hundred_win = new ulong();
+    private ulong _hundred_win = default(ulong);
     [ProtoMember(10, IsRequired = false, Name = @"hundred_win", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DefaultValue(default(ulong))]
     public ulong hundred_win
