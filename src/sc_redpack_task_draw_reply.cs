@@ -1,4 +1,3 @@
-using network;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
